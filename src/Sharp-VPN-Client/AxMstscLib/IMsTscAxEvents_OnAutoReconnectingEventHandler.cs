@@ -1,0 +1,6 @@
+using MSTSCLib;
+
+namespace AxMSTSCLib
+{
+    public delegate void IMsTscAxEvents_OnAutoReconnectingEventHandler(object sender, IMsTscAxEvents_OnAutoReconnectingEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxMSTSCLib
+{
+    public delegate void IMsTscAxEvents_OnConfirmCloseEventHandler(object sender, IMsTscAxEvents_OnConfirmCloseEvent e);
+}

@@ -1,0 +1,4 @@
+namespace AxMSTSCLib
+{
+    public delegate void IMsTscAxEvents_OnFatalErrorEventHandler(object sender, IMsTscAxEvents_OnFatalErrorEvent e);
+}

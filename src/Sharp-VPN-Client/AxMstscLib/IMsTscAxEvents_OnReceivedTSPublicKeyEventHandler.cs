@@ -1,0 +1,4 @@
+namespace AxMSTSCLib
+{
+    public delegate void IMsTscAxEvents_OnReceivedTSPublicKeyEventHandler(object sender, IMsTscAxEvents_OnReceivedTSPublicKeyEvent e);
+}

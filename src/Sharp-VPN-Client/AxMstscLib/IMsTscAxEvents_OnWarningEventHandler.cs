@@ -1,0 +1,4 @@
+namespace AxMSTSCLib
+{
+    public delegate void IMsTscAxEvents_OnWarningEventHandler(object sender, IMsTscAxEvents_OnWarningEvent e);
+}
