@@ -5,9 +5,9 @@ namespace AxMSTSCLib
 {
     public class AxMsRdpClient3EventMulticaster : IMsTscAxEvents
     {
-        private AxMsRdpClient3 parent;
+        private AxMsRdpClient parent;
 
-        public AxMsRdpClient3EventMulticaster(AxMsRdpClient3 parent)
+        public AxMsRdpClient3EventMulticaster(AxMsRdpClient parent)
         {
             this.parent = parent;
         }

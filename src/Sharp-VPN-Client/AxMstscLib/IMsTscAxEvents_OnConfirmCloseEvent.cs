@@ -1,0 +1,7 @@
+namespace AxMSTSCLib
+{
+    public class IMsTscAxEvents_OnConfirmCloseEvent
+    {
+        public bool pfAllowClose;
+    }
+}

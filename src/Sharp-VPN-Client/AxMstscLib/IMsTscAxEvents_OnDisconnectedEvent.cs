@@ -1,0 +1,12 @@
+namespace AxMSTSCLib
+{
+    public class IMsTscAxEvents_OnDisconnectedEvent
+    {
+        public int discReason;
+
+        public IMsTscAxEvents_OnDisconnectedEvent(int discReason)
+        {
+            this.discReason = discReason;
+        }
+    }
+}
