@@ -1,8 +1,3 @@
-using System;
-using System.Windows.Forms;
-using Microsoft.Win32;
-
-
 namespace AxMSTSCLib
 {
 	/// <summary>

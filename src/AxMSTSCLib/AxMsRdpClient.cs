@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using MSTSCLib;
 

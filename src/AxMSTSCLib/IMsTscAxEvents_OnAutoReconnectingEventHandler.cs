@@ -1,5 +1,3 @@
-using MSTSCLib;
-
 namespace AxMSTSCLib
 {
     public delegate void IMsTscAxEvents_OnAutoReconnectingEventHandler(object sender, IMsTscAxEvents_OnAutoReconnectingEvent e);
